@@ -86,12 +86,13 @@ namespace Rendanix.Model
       if (other == null)
         return false;
 
-      // The second case covers other sharing a closed end with this range's closed end.
+      // The second case covers other sharing an end with this range: other lies inside if it
+      // leaves that end out or this range takes it in.
       bool resultMin = Contains(other.Min) ||
-                       (other.IncludeLower && other.Min.CompareTo(Min) == 0 && IncludeLower);
+                       (other.Min.CompareTo(Min) == 0 && (!other.IncludeLower || IncludeLower));
 
       bool resultMax = Contains(other.Max) ||
-                       (other.IncludeUpper && other.Max.CompareTo(Max) == 0 && IncludeUpper);
+                       (other.Max.CompareTo(Max) == 0 && (!other.IncludeUpper || IncludeUpper));
 
       return resultMin && resultMax;
     }
@@ -157,6 +158,49 @@ namespace Rendanix.Model
       if (value < 0)
         return false;
       return IncludeUpper || other.IncludeLower;
+    }
+
+    /// <summary>
+    /// 区间交集
+    /// [1, 5] + [2, 9] = [2, 5]
+    /// </summary>
+    /// <param name="other"></param>
+    /// <returns>无公共值时返回较晚起点处的空区间</returns>
+    public Range<T> Intersect(Range<T> other)
+    {
+      // The later start and the earlier end bound the common part; an end shared by both is taken
+      // in only if both take it in.
+      var minCompare = Min.CompareTo(other.Min);
+      var min = minCompare >= 0 ? Min : other.Min;
+      var includeLower = minCompare > 0 ? IncludeLower : minCompare < 0 ? other.IncludeLower : IncludeLower && other.IncludeLower;
+      var maxCompare = Max.CompareTo(other.Max);
+      var max = maxCompare <= 0 ? Max : other.Max;
+      var includeUpper = maxCompare < 0 ? IncludeUpper : maxCompare > 0 ? other.IncludeUpper : IncludeUpper && other.IncludeUpper;
+      var valueCompare = min.CompareTo(max);
+      if (valueCompare > 0 || (valueCompare == 0 && !(includeLower && includeUpper)))
+        return new Range<T>(min, min, false, false);
+      return new Range<T>(min, max, includeLower, includeUpper);
+    }
+
+    /// <summary>
+    /// 区间并集
+    /// [1, 2] + [5, 7] = [1, 2] + [5, 7]
+    /// </summary>
+    /// <param name="other"></param>
+    /// <returns>重叠或相接时返回合并后的一个区间，否则按起点先后返回两个区间</returns>
+    public List<Range<T>> Union(Range<T> other)
+    {
+      var first = Min.CompareTo(other.Min) <= 0 ? this : other;
+      var second = ReferenceEquals(first, this) ? other : this;
+      if (!first.CheckMergeCondition(second))
+        return new List<Range<T>> { first, second };
+
+      // An end shared by both is taken in if either takes it in.
+      var includeLower = first.Min.CompareTo(second.Min) == 0 ? first.IncludeLower || second.IncludeLower : first.IncludeLower;
+      var maxCompare = first.Max.CompareTo(second.Max);
+      var max = maxCompare >= 0 ? first.Max : second.Max;
+      var includeUpper = maxCompare > 0 ? first.IncludeUpper : maxCompare < 0 ? second.IncludeUpper : first.IncludeUpper || second.IncludeUpper;
+      return new List<Range<T>> { new Range<T>(first.Min, max, includeLower, includeUpper) };
     }
     #endregion
 

@@ -29,6 +29,8 @@ namespace System
             => !helper.HasVal(ignoreSymbols);
         public static bool IsEmpty(this string helper)
             => !helper.HasVal(false);
+        public static bool IsNullOrWhiteSpace(this string helper)
+            => string.IsNullOrWhiteSpace(helper);
 
         public static bool HasVal(this Guid helper)
             => !helper.Equals(Guid.Empty);

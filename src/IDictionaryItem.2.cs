@@ -1,0 +1,10 @@
+namespace Rendanix.Model;
+
+/// <summary>
+/// 字典值，包含创建者与修改者对象
+/// </summary>
+/// <typeparam name="TUser">用户类型</typeparam>
+public interface IDictionaryItem<TUser> : IDictionaryItem, IEntityBase<TUser>
+    where TUser : IUser
+{
+}

@@ -1,0 +1,12 @@
+namespace Rendanix.Model;
+
+/// <summary>
+/// 基接口定义：实体基类，包含创建者与修改者对象
+/// </summary>
+/// <typeparam name="TUser">用户类型</typeparam>
+public interface IEntityBase<TUser> : IEntityBase,
+    ICreateUser<TUser>,
+    IModifyUser<TUser>
+    where TUser : IUser
+{
+}
