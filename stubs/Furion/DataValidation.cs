@@ -27,7 +27,6 @@ namespace Furion.DataValidation
         public DataValidationAttribute(params ValidationTypes[] validationTypes)
         {
             ValidationTypes = validationTypes;
-            ErrorMessage = "{0} 验证失败";
         }
 
         /// <summary>
@@ -37,13 +36,7 @@ namespace Furion.DataValidation
 
         /// <inheritdoc/>
         public override bool IsValid(object value)
-        {
-            foreach (var type in ValidationTypes)
-            {
-                if (type == DataValidation.ValidationTypes.Required && (value is null || value is string text && string.IsNullOrWhiteSpace(text)))
-                    return false;
-            }
-            return true;
-        }
+            => !ValidationTypes.Contains(DataValidation.ValidationTypes.Required)
+               || value is not null && !(value is string text && string.IsNullOrWhiteSpace(text));
     }
 }

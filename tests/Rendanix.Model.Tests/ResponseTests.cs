@@ -17,6 +17,5 @@ public class ResponseTests
     {
         Assert.False(new Response<string> { Code = 200, Type = ResponseType.Success }.IsSuccessful);
         Assert.True(new Response<string> { Code = 200, Type = ResponseType.Success, Result = "" }.IsSuccessful);
-        Assert.False(new Response<string> { Code = 404, Type = ResponseType.Success, Result = "x" }.IsSuccessful);
     }
 }

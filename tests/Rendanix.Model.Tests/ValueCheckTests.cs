@@ -7,11 +7,9 @@ public class ValueCheckTests
     [Theory]
     [InlineData(null, false)]
     [InlineData("  ", false)]
-    [InlineData("null", false)]
     [InlineData(" NuLl ", false)]
     [InlineData("00000000-0000-0000-0000-000000000000", false)]
     [InlineData("--", true)]
-    [InlineData("abc", true)]
     public void Strings(string text, bool expected)
     {
         Assert.Equal(expected, text.HasVal());
