@@ -158,6 +158,12 @@ namespace Rendanix.Model{
         }
 
         /// <summary>
+        /// 获取哈希值
+        /// </summary>
+        /// <returns></returns>
+        public override int GetHashCode() => GetHashCode(this);
+
+        /// <summary>
         /// 对象字符串
         /// </summary>
         /// <returns></returns>

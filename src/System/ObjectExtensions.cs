@@ -20,8 +20,9 @@ namespace System
                 helper = Regex.Replace(helper, @"[^\p{L}\p{N}]", "");
             // A string counts as empty when blank, equal to the text of Guid.Empty, or "NULL" in
             // any case. Surrounding spaces are ignored. With ignoreSymbols, these checks run on
-            // the text with every non-letter, non-digit character removed.
-            return !string.IsNullOrWhiteSpace(helper) && helper.Trim() != Guid.Empty.ToString() && !string.Equals(helper.Trim(), "NULL", StringComparison.OrdinalIgnoreCase);
+            // the text with every non-letter, non-digit character removed, so Guid.Empty is
+            // matched in its dashless form.
+            return !string.IsNullOrWhiteSpace(helper) && helper.Trim() != Guid.Empty.ToString(ignoreSymbols ? "N" : "D") && !string.Equals(helper.Trim(), "NULL", StringComparison.OrdinalIgnoreCase);
         }
         public static bool HasVal(this string helper)
             => helper.HasVal(false);

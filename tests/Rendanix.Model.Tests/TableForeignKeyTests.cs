@@ -22,6 +22,7 @@ public class TableForeignKeyTests
         Assert.True(a.Equals(a, b));
         Assert.False(a.Equals(Key("Patient", "OrgId", "Tenant")));
         Assert.Single(new HashSet<TableForeignKey>(new[] { a, b }, new TableForeignKey()));
+        Assert.Single(new HashSet<TableForeignKey>(new[] { a, b }));
     }
 
     [Fact]
