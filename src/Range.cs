@@ -9,8 +9,8 @@ namespace Rendanix.Model
   /// 集合：
   ///   并集：[1, 2] + [5, 7] = [1, 2] + [5, 7]
   ///   交集：[1, 5] + [2, 9] = [2, 5]
-  /// 自然数区间：[Based.UInt32.MinValue, Based.UInt32.MaxValue]
-  /// int 区间：【Based.Int32.MinValue, Based.Int32.MaxValue].
+  /// 自然数区间：[System.UInt32.MinValue, System.UInt32.MaxValue]
+  /// int 区间：【System.Int32.MinValue, System.Int32.MaxValue].
   /// </summary>
   /// <typeparam name="T">须实现 T:IComparable、T:IEquatable、T:IComparable</typeparam>
   [Serializable]
@@ -71,9 +71,9 @@ namespace Rendanix.Model
     public bool Contains(T value)
     {
       // Each end is tested on its own, so an open bound drops its end value: 5 is not in [1,5).
-      var result1 = IncludeLower ? value.CompareTo(Min) >= 0 : value.CompareTo(Min) > 0;
-      var result2 = IncludeUpper ? value.CompareTo(Max) <= 0 : value.CompareTo(Max) < 0;
-      return result1 && result2;
+      var resultMin = IncludeLower ? value.CompareTo(Min) >= 0 : value.CompareTo(Min) > 0;
+      var resultMax = IncludeUpper ? value.CompareTo(Max) <= 0 : value.CompareTo(Max) < 0;
+      return resultMin && resultMax;
     }
 
     /// <summary>

@@ -101,16 +101,16 @@ namespace System
 
         public static bool HasVal(this object helper)
         {
-            var bl = helper != null && !helper.Equals(DBNull.Value);
-            if (bl)
+            var hasValue = helper != null && !helper.Equals(DBNull.Value);
+            if (hasValue)
             {
                 // Serializes the whole object, so an object with no serialized members ("{}") is
                 // empty, as are an empty list and a list holding one such object.
                 var json = JsonConvert.SerializeObject(helper);
                 if (json.Equals("{}") || json.Equals("[]") || json.Equals("[{}]"))
-                    bl = false;
+                    hasValue = false;
             }
-            return bl;
+            return hasValue;
         }
         public static bool IsEmpty(this object helper)
             => !helper.HasVal();
@@ -151,8 +151,7 @@ namespace System
         {
             // The seed is the default instance for value types and null otherwise.
             var value = GetDefaultValue(type);
-            object instance = _specimenContext.Resolve(new SeededRequest(type, value));
-            return instance;
+            return _specimenContext.Resolve(new SeededRequest(type, value));
         }
 
         static object GetDefaultValue(this Type type)
