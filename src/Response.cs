@@ -1,4 +1,5 @@
 using Furion.FriendlyException;
+using Microsoft.AspNetCore.Http;
 using System.ComponentModel;
 
 namespace Rendanix.Model{
@@ -47,7 +48,7 @@ namespace Rendanix.Model{
     /// </summary>
     [DataAnnotations.Display(Name = "是否成功")]
     [DisplayName("是否成功")]
-    public virtual bool IsSuccessful => Equals(Code,200) && Equals(Type, ResponseType.Success);
+    public virtual bool IsSuccessful => Code == StatusCodes.Status200OK && Type == ResponseType.Success;
   }
 
   /// <summary>

@@ -21,12 +21,10 @@ namespace AutoFixture{
 
         /// <inheritdoc/>
         public object Create(object request, ISpecimenContext context){
-            var requestType = request as Type;
-
             // Only string type requests are answered; NoSpecimen tells AutoFixture to try the next
             // builder for anything else.
-            if(requestType is not null && requestType == typeof(string)){
-                sequence = ++sequence;
+            if(typeof(string).Equals(request)){
+                sequence++;
                 // The first string is "String1", the second "String2", and so on; not thread safe.
                 return $"String{sequence}";
             }else return new NoSpecimen();
